@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using FluentScheduler;
 using Serilog;
 using Serilog.Sinks.File;
 using System.Web;
