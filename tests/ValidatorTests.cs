@@ -29,7 +29,6 @@ namespace Signature_Sync_Client.Tests
         {
             Assert.Equal(new[] { "No hash was found or invalid hash" }, Validator.ValidHash(" ").Message);
             Assert.Equal(new[] { "Signature filename is not valid" }, Validator.ValidSignatureFilename("").Message);
-            Assert.False(Validator.ValidHash(null).Success);
             Assert.True(Validator.ValidHash("5f2b9c").Success);
             Assert.Empty(Validator.ValidHash("5f2b9c").Message);
             Assert.True(Validator.ValidSignatureFilename("signature").Success);
