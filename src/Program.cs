@@ -78,7 +78,7 @@ namespace Signature_Sync_Client
 
             foreach (Account account in accounts)
             {
-                var EMailAddress = new EmailAccount()
+                var emailAccount = new EmailAccount()
                 {
                     DisplayName = account.DisplayName,
                     UserName = account.UserName,
@@ -91,29 +91,29 @@ namespace Signature_Sync_Client
                     case OlAccountType.olExchange:
                         // Replace removes every "ol", not just the prefix: "olExchange" gives
                         // "Exchange", "olHttp" gives "Http".
-                        EMailAddress.AccountType = nameof(OlAccountType.olExchange).Replace("ol", string.Empty);                       
+                        emailAccount.AccountType = nameof(OlAccountType.olExchange).Replace("ol", string.Empty);                       
                         break;
 
                     case OlAccountType.olHttp:
-                        EMailAddress.AccountType = nameof(OlAccountType.olHttp).Replace("ol", string.Empty);
+                        emailAccount.AccountType = nameof(OlAccountType.olHttp).Replace("ol", string.Empty);
                         break;
 
                     case OlAccountType.olImap:
-                        EMailAddress.AccountType = nameof(OlAccountType.olImap).Replace("ol", string.Empty);
+                        emailAccount.AccountType = nameof(OlAccountType.olImap).Replace("ol", string.Empty);
                         break;
 
                     case OlAccountType.olOtherAccount:
                         // Written out because stripping "ol" from "olOtherAccount" would give
                         // "OtherAccount" rather than "Other".
-                        EMailAddress.AccountType = "Other";
+                        emailAccount.AccountType = "Other";
                         break;
 
                     case OlAccountType.olPop3:
-                        EMailAddress.AccountType = nameof(OlAccountType.olPop3).Replace("ol", string.Empty);
+                        emailAccount.AccountType = nameof(OlAccountType.olPop3).Replace("ol", string.Empty);
                         break;
                 }
 
-                result.Add(EMailAddress);
+                result.Add(emailAccount);
             }
 
             return result;
