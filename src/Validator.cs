@@ -12,7 +12,7 @@ namespace Signature_Sync_Client
     {
         public static Rsp ValidApiUrl(string url)
         {
-            Rsp result = new Rsp();
+            Rsp result;
             List<string> messages = new List<string>();
             // Only absolute http or https addresses pass; relative paths and other schemes such as
             // ftp or file are rejected.
@@ -41,7 +41,7 @@ namespace Signature_Sync_Client
 
         public static Rsp ValidHash(string hash)
         {
-            Rsp result = new Rsp();
+            Rsp result;
             List<string> messages = new List<string>();
             // Null, empty and whitespace-only hashes fail; any other content passes without
             // checking its format.
@@ -71,7 +71,7 @@ namespace Signature_Sync_Client
 
         public static Rsp ValidSignatureFilename(string filename)
         {
-            Rsp result = new Rsp();
+            Rsp result;
             List<string> messages = new List<string>();
 
             // Only blankness is checked, so names with path separators or invalid file characters
