@@ -28,13 +28,13 @@ namespace Signature_Sync_Client
             }
             else
             {
-                string Message = string.Empty;
+                string messageString = string.Empty;
                 foreach(var msg in Messages)
                 {
-                    Message += "- " + msg + System.Environment.NewLine;
+                    messageString += "- " + msg + System.Environment.NewLine;
                 }
 
-                return Message;
+                return messageString;
             }
         }
 
